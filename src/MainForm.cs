@@ -202,6 +202,12 @@ namespace PokerTimer
 		{
 			main.sounds=al;
 		}
+		private void ClickSoundsMsg(object sender)
+		{
+			PokerTimer.ServiceForms.FrmSounds fs = new ServiceForms.FrmSounds(main.sounds);
+			fs.ClickOkMsg+=new ServiceForms.FrmSounds.ClickOkEventHandler(ClickOkMsg);
+			fs.ShowDialog();
+		}
 		#endregion
 
 		#region toolstrip events
@@ -236,6 +242,7 @@ namespace PokerTimer
 			main.ClickNextMsg+=new MainCtrl.ClickNextEventHandler(ClickNextMsg);
 			main.ClickLunchMsg+=new MainCtrl.ClickLunchEventHandler(ClickLunchMsg);
 			main.ClickResumeMsg+=new MainCtrl.ClickResumeEventHandler(ClickResumeMsg);
+			main.ClickSoundsMsg+=new MainCtrl.ClickSoundsEventHandler(ClickSoundsMsg);
 			Frame=main;
 			
 			saveAsToolStripMenuItem.Enabled=true;

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using PokerTimer.Lib;
-using PokerTimer.Lib.XMLLayer;
+using static PokerTimer.Lib.XMLLayer;
 
 namespace PokerTimer.MainFormComponents
 {
@@ -70,13 +70,12 @@ namespace PokerTimer.MainFormComponents
             al = a;
             LoadGame();
             Pause();
-            // The pot is computed before the rebuy and add-on labels are restored, so it first
-            // reflects only their designer values.
-            ChangePot();
             // Rebuy and add-on counts are read back from the AppDomain; these lines throw if the
             // keys were never set.
             lblAddonValue.Text = AppDomain.CurrentDomain.GetData("AddOn").ToString();
             lblRebuyValue.Text = AppDomain.CurrentDomain.GetData("Rebuy").ToString();
+            // The pot is computed after the labels are restored, so it counts them.
+            ChangePot();
         }
         public void LoadGame()
         {
@@ -140,19 +139,20 @@ namespace PokerTimer.MainFormComponents
                 }
             }
             a = (ArrayList)al[2];
+            // MainForm saves amounts with a comma for the decimal point, so that is how they are read.
             for (int i = 0; i < a.Count; i++)
             {
                 d = (Details)a[i];
                 switch (d.Name)
                 {
                     case "EntryFee":
-                        EntryFee = System.Convert.ToDouble(d.Value);
+                        EntryFee = System.Convert.ToDouble(d.Value.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     case "RebuyAmount":
-                        Rebuy = System.Convert.ToDouble(d.Value);
+                        Rebuy = System.Convert.ToDouble(d.Value.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     case "AddOnAmount":
-                        AddOn = System.Convert.ToDouble(d.Value);
+                        AddOn = System.Convert.ToDouble(d.Value.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
                         break;
 
                 }
@@ -223,19 +223,20 @@ namespace PokerTimer.MainFormComponents
                 }
             }
             a = (ArrayList)al[2];
+            // MainForm saves amounts with a comma for the decimal point, so that is how they are read.
             for (int i = 0; i < a.Count; i++)
             {
                 d = (Details)a[i];
                 switch (d.Name)
                 {
                     case "EntryFee":
-                        EntryFee = System.Convert.ToDouble(d.Value);
+                        EntryFee = System.Convert.ToDouble(d.Value.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     case "RebuyAmount":
-                        Rebuy = System.Convert.ToDouble(d.Value);
+                        Rebuy = System.Convert.ToDouble(d.Value.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
                         break;
                     case "AddOnAmount":
-                        AddOn = System.Convert.ToDouble(d.Value);
+                        AddOn = System.Convert.ToDouble(d.Value.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
                         break;
 
                 }
@@ -396,9 +397,9 @@ namespace PokerTimer.MainFormComponents
                     // NextLevel always enables the timer; the constructor calls Pause afterwards
                     // so the game opens stopped.
                     tmGame.Enabled = true;
-                    // No change sound for the very first level, which is set up at load rather
-                    // than reached by play.
-                    if (level > 1)
+                    // No change sound for the very first level (level 0), which is set up at load
+                    // rather than reached by play.
+                    if (level > 0)
                     {
                         //play audiofile
                         try

@@ -1,0 +1,171 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace PokerTimer.MainFormComponents
+{
+    /// <summary>
+    /// The setup screen: entrants, currency, background colour, sounds, the level structure and
+    /// the fees that MainForm saves and launches a game from.
+    /// </summary>
+    public partial class MainCtrl : UserControl
+    {
+        /// <summary>
+        /// The four sound files in the order GameCtrl plays them: level change, five minutes left,
+        /// break start, break end. MainForm fills it.
+        /// </summary>
+        public ArrayList sounds;
+
+        public MainCtrl()
+        {
+            InitializeComponent();
+
+            // GridFeeling uses grStructure, which InitializeComponent creates, so it must run
+            // after it.
+            GridFeeling();
+            // GetGeneralSettings reads the selected item, so one currency is always chosen.
+            this.cbCurrency.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// Builds the structure table. Row 0 holds the headers and rows 1 to 50 hold one level
+        /// each, in the column order MainForm and GameCtrl read: Ante, SB, BB, Duration, Break.
+        /// </summary>
+        private void GridFeeling()
+        {
+            this.grStructure.RowsCount = 51;
+            this.grStructure.ColumnsCount = 5;
+            this.grStructure.Selection.SelectionMode = SourceGrid2.GridSelectionMode.Row;
+            this.grStructure.AutoStretchColumnsToFitWidth = true;
+
+            SourceGrid2.DataModels.IDataModel DM = SourceGrid2.Utility.CreateDataModel(typeof(int));
+
+            SourceGrid2.VisualModels.Common visCommon = new SourceGrid2.VisualModels.Common(false);
+            visCommon.TextAlignment = ContentAlignment.MiddleCenter;
+
+            string[] headers = { "Ante", "SB", "BB", "Duration", "Break" };
+            for (int c = 0; c < 5; c++)
+            {
+                this.grStructure[0, c] = new SourceGrid2.Cells.Real.ColumnHeader(headers[c]);
+                this.grStructure.Columns[c].Width = 65;
+                this.grStructure[0, c].VisualModel = visCommon;
+            }
+
+            for (int r = 1; r < 51; r++)
+            {
+                for (int c = 0; c < 5; c++)
+                {
+                    this.grStructure[r, c] = new SourceGrid2.Cells.Real.Cell(0);
+                    this.grStructure[r, c].DataModel = DM;
+                }
+            }
+        }
+
+        //deligates and events
+        public delegate void ClickNextEventHandler(object sender);
+        private ClickNextEventHandler clickNextMsg;
+
+        public event ClickNextEventHandler ClickNextMsg
+        {
+            add { clickNextMsg += value; }
+            remove { clickNextMsg -= value; }
+        }
+        public void SimulateClickNext()
+        {
+            OnClickNext();
+        }
+        protected virtual void OnClickNext()
+        {
+            if (clickNextMsg != null)
+                clickNextMsg(this);
+        }
+
+        public delegate void ClickLunchEventHandler(object sender);
+        private ClickLunchEventHandler clickLunchMsg;
+
+        public event ClickLunchEventHandler ClickLunchMsg
+        {
+            add { clickLunchMsg += value; }
+            remove { clickLunchMsg -= value; }
+        }
+        public void SimulateClickLunch()
+        {
+            OnClickLunch();
+        }
+        protected virtual void OnClickLunch()
+        {
+            if (clickLunchMsg != null)
+                clickLunchMsg(this);
+        }
+
+        public delegate void ClickResumeEventHandler(object sender);
+        private ClickResumeEventHandler clickResumeMsg;
+
+        public event ClickResumeEventHandler ClickResumeMsg
+        {
+            add { clickResumeMsg += value; }
+            remove { clickResumeMsg -= value; }
+        }
+        public void SimulateClickResume()
+        {
+            OnClickResume();
+        }
+        protected virtual void OnClickResume()
+        {
+            if (clickResumeMsg != null)
+                clickResumeMsg(this);
+        }
+
+        public delegate void ClickSoundsEventHandler(object sender);
+        private ClickSoundsEventHandler clickSoundsMsg;
+
+        public event ClickSoundsEventHandler ClickSoundsMsg
+        {
+            add { clickSoundsMsg += value; }
+            remove { clickSoundsMsg -= value; }
+        }
+        public void SimulateClickSounds()
+        {
+            OnClickSounds();
+        }
+        protected virtual void OnClickSounds()
+        {
+            if (clickSoundsMsg != null)
+                clickSoundsMsg(this);
+        }
+
+        private void lnlHelp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            SimulateClickNext();
+        }
+
+        private void lblLunch_Click(object sender, EventArgs e)
+        {
+            SimulateClickLunch();
+        }
+
+        /// <summary>
+        /// The link has no text, and so nothing to click, until MainForm names it on returning
+        /// from a game.
+        /// </summary>
+        private void lnlResumeGame_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            SimulateClickResume();
+        }
+
+        private void btnSounds_Click(object sender, EventArgs e)
+        {
+            SimulateClickSounds();
+        }
+
+        private void btnBackGround_Click(object sender, EventArgs e)
+        {
+            // Seeding the dialog with the current colour means a cancelled dialog hands back that
+            // same colour, so the box keeps its old colour.
+            this.cdColor.Color = this.tbBackGround.BackColor;
+            this.cdColor.ShowDialog();
+            this.tbBackGround.BackColor = this.cdColor.Color;
+        }
+    }
+}
