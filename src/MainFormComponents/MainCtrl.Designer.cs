@@ -271,7 +271,6 @@ namespace PokerTimer.MainFormComponents
             this.lnlResumeGame.Name = "lnlResumeGame";
             this.lnlResumeGame.Size = new System.Drawing.Size(0, 60);
             this.lnlResumeGame.TabIndex = 1;
-            this.lnlResumeGame.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lnlResumeGame.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnlResumeGame_LinkClicked);
             // 
             // MainCtrl

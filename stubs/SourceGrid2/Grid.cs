@@ -138,7 +138,8 @@ namespace SourceGrid2
         {
             ICell cell = cells[row, col];
             DataGridViewCell shown = row == 0 ? view.Columns[col].HeaderCell : view[col, row - 1];
-            shown.Value = cell == null ? null : cell.Value;
+            // The view holds text, so what the user types reaches view_CellEndEdit unconverted.
+            shown.Value = cell == null ? null : Convert.ToString(cell.Value);
             if (row > 0)
                 shown.ReadOnly = cell == null || cell.DataModel == null;
             if (cell != null && cell.VisualModel != null)
@@ -162,6 +163,10 @@ namespace SourceGrid2
             view.RowCount = cols > 0 ? Math.Max(rows - 1, 0) : 0;
         }
 
+        /// <summary>
+        /// Converts the typed text with the cell's data model; text that does not convert leaves
+        /// the old value.
+        /// </summary>
         private void view_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             int row = e.RowIndex + 1;

@@ -72,7 +72,8 @@ namespace PokerTimer.Tests
 
         /// <summary>
         /// Sets up a tournament on the setup screen: the entrant count through the toolbar's
-        /// Players +/-, then currency, fees and levels of (ante, sb, bb, duration, break).
+        /// Players +/-, then currency, fees, and the levels of (ante, sb, bb, duration, break)
+        /// typed into the structure grid.
         /// </summary>
         public static void SetUp(MainForm form, int players, string currency, string fee, string rebuy, string addOn, params int[][] levels)
         {
@@ -87,7 +88,19 @@ namespace PokerTimer.Tests
             main.tbAddAmount.Text = addOn;
             for (int r = 0; r < levels.Length; r++)
                 for (int c = 0; c < 5; c++)
-                    main.grStructure[r + 1, c].Value = levels[r][c];
+                    Type(main.grStructure, r + 1, c, levels[r][c].ToString());
+        }
+
+        /// <summary>
+        /// Types text into a cell of a grid, as a user edits it.
+        /// </summary>
+        public static void Type(SourceGrid2.Grid grid, int row, int col, string text)
+        {
+            DataGridView view = Get<DataGridView>(grid, "view");
+            view.CurrentCell = view[col, row - 1];
+            view.BeginEdit(true);
+            view.EditingControl.Text = text;
+            view.EndEdit();
         }
 
         public static GameCtrl Launch(MainForm form)
