@@ -62,7 +62,7 @@ namespace PokerTimer.MainFormComponents
             }
         }
 
-        //deligates and events
+        // delegates and events
         public delegate void ClickNextEventHandler(object sender);
         private ClickNextEventHandler clickNextMsg;
 
