@@ -200,9 +200,10 @@ namespace PokerTimer.MainFormComponents
                         break;
                     case "NumPlayers":
                         lblEntrantValue.Text = d.Value;
-                        // Unlike the first load, reloading settings always resets players left to
-                        // the entrant count.
-                        AppDomain.CurrentDomain.SetData("Left", System.Convert.ToInt32(d.Value));
+                        // As on the first load, players left is seeded from the entrant count only
+                        // when it is not set yet.
+                        if (AppDomain.CurrentDomain.GetData("Left") == null)
+                            AppDomain.CurrentDomain.SetData("Left", System.Convert.ToInt32(d.Value));
                         lblLeftValue.Text = AppDomain.CurrentDomain.GetData("Left").ToString();
                         break;
                     case "Currency":

@@ -165,6 +165,7 @@ namespace PokerTimer.Tests
                 GameCtrl game = Launch(form);
                 Click(Get<Label>(game, "lblStatusGame"));
                 Tick(game, 5);
+                Pick(game, "playerOutToolStripMenuItem");
 
                 Pick(form, "tsbReturn");
                 MainCtrl main = Main(form);
@@ -179,6 +180,7 @@ namespace PokerTimer.Tests
                 Assert.Same(game, Shown(form));
                 Assert.Equal("00:14:55", Text(game, "lblTime"));
                 Assert.Equal("$60", Text(game, "lblPotSum"));
+                Assert.Equal("1", Text(game, "lblLeftValue"));
             }
         }
 
