@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace PokerTimer.MainFormComponents
@@ -21,45 +20,11 @@ namespace PokerTimer.MainFormComponents
         {
             InitializeComponent();
 
-            // GridFeeling uses grStructure, which InitializeComponent creates, so it must run
-            // after it.
-            GridFeeling();
+            // The structure table is built after InitializeComponent creates grStructure, in the
+            // column order MainForm and GameCtrl read.
+            StructureSettingsCtrl.GridFeeling(this.grStructure, "Ante", "SB", "BB", "Duration", "Break");
             // GetGeneralSettings reads the selected item, so one currency is always chosen.
             this.cbCurrency.SelectedIndex = 0;
-        }
-
-        /// <summary>
-        /// Builds the structure table. Row 0 holds the headers and rows 1 to 50 hold one level
-        /// each, in the column order MainForm and GameCtrl read: Ante, SB, BB, Duration, Break.
-        /// </summary>
-        private void GridFeeling()
-        {
-            this.grStructure.RowsCount = 51;
-            this.grStructure.ColumnsCount = 5;
-            this.grStructure.Selection.SelectionMode = SourceGrid2.GridSelectionMode.Row;
-            this.grStructure.AutoStretchColumnsToFitWidth = true;
-
-            SourceGrid2.DataModels.IDataModel DM = SourceGrid2.Utility.CreateDataModel(typeof(int));
-
-            SourceGrid2.VisualModels.Common visCommon = new SourceGrid2.VisualModels.Common(false);
-            visCommon.TextAlignment = ContentAlignment.MiddleCenter;
-
-            string[] headers = { "Ante", "SB", "BB", "Duration", "Break" };
-            for (int c = 0; c < 5; c++)
-            {
-                this.grStructure[0, c] = new SourceGrid2.Cells.Real.ColumnHeader(headers[c]);
-                this.grStructure.Columns[c].Width = 65;
-                this.grStructure[0, c].VisualModel = visCommon;
-            }
-
-            for (int r = 1; r < 51; r++)
-            {
-                for (int c = 0; c < 5; c++)
-                {
-                    this.grStructure[r, c] = new SourceGrid2.Cells.Real.Cell(0);
-                    this.grStructure[r, c].DataModel = DM;
-                }
-            }
         }
 
         // delegates and events

@@ -167,23 +167,24 @@ namespace PokerTimer.MainFormComponents
 			this.InitializeComponent();
 
 			// GridFeeling uses grStructure, which InitializeComponent creates, so it must run
-			// after it.
-			GridFeeling();
+			// after it. The header order fixes which column index holds each value: 0 Ante, 1 S
+			// Blind, 2 Duration, 3 B Bet, 4 Break.
+			GridFeeling(this.grStructure, "Ante", "S Blind", "Duration", "B Bet", "Break");
 			// Index 1 picks "No Limit" from the designer's item list as the default game type.
 			this.cbGameType.SelectedIndex = 1;
 		}
 
 		/// <summary>
-		/// Builds the structure table. Row 0 holds the five headers and rows 1 to 50 hold one level
-		/// each, so at most 50 levels fit.
+		/// Builds a structure table. Row 0 holds the five headers and rows 1 to 50 hold one level
+		/// each, so at most 50 levels fit. The setup screen builds its grid here too.
 		/// </summary>
-		private void GridFeeling()
+		internal static void GridFeeling(SourceGrid2.Grid grStructure, params string[] headers)
 		{
 			// Setup of grStructure Grid
-			this.grStructure.RowsCount = 51;
-			this.grStructure.ColumnsCount = 5;
-			this.grStructure.Selection.SelectionMode = SourceGrid2.GridSelectionMode.Row;
-			this.grStructure.AutoStretchColumnsToFitWidth = true;
+			grStructure.RowsCount = 51;
+			grStructure.ColumnsCount = 5;
+			grStructure.Selection.SelectionMode = SourceGrid2.GridSelectionMode.Row;
+			grStructure.AutoStretchColumnsToFitWidth = true;
 
 			// DataModel initializing for each cell
 			SourceGrid2.DataModels.IDataModel DM = SourceGrid2.Utility.CreateDataModel(typeof(int));
@@ -192,23 +193,12 @@ namespace PokerTimer.MainFormComponents
 			SourceGrid2.VisualModels.Common visCommon = new SourceGrid2.VisualModels.Common(false);
 			visCommon.TextAlignment = ContentAlignment.MiddleCenter;
 
-			// The header order fixes which column index holds each value: 0 Ante, 1 S Blind, 2
-			// Duration, 3 B Bet, 4 Break.
-			this.grStructure[0, 0] = new SourceGrid2.Cells.Real.ColumnHeader("Ante");
-			this.grStructure.Columns[0].Width = 65;
-			this.grStructure[0, 0].VisualModel = visCommon;
-			this.grStructure[0, 1] = new SourceGrid2.Cells.Real.ColumnHeader("S Blind");
-			this.grStructure.Columns[1].Width = 65;
-			this.grStructure[0, 1].VisualModel = visCommon;
-			this.grStructure[0, 2] = new SourceGrid2.Cells.Real.ColumnHeader("Duration");
-			this.grStructure.Columns[2].Width = 65;
-			this.grStructure[0, 2].VisualModel = visCommon;
-			this.grStructure[0, 3] = new SourceGrid2.Cells.Real.ColumnHeader("B Bet");
-			this.grStructure.Columns[3].Width = 65;
-			this.grStructure[0, 3].VisualModel = visCommon;
-			this.grStructure[0, 4] = new SourceGrid2.Cells.Real.ColumnHeader("Break");
-			this.grStructure.Columns[4].Width = 65;
-			this.grStructure[0, 4].VisualModel = visCommon;
+			for (int c = 0; c < 5; c++)
+			{
+				grStructure[0, c] = new SourceGrid2.Cells.Real.ColumnHeader(headers[c]);
+				grStructure.Columns[c].Width = 65;
+				grStructure[0, c].VisualModel = visCommon;
+			}
 
 			// loop to format all real cell of grStructure
 			for (int r = 1; r < 51; r++)
@@ -217,8 +207,8 @@ namespace PokerTimer.MainFormComponents
 				{
 					// Every level cell starts at 0 and shares the one int data model, so all cells
 					// edit as integers.
-					this.grStructure[r, c] = new SourceGrid2.Cells.Real.Cell(0);
-					this.grStructure[r, c].DataModel = DM;
+					grStructure[r, c] = new SourceGrid2.Cells.Real.Cell(0);
+					grStructure[r, c].DataModel = DM;
 				}
 			}
 		}
