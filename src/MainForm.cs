@@ -148,6 +148,8 @@ namespace PokerTimer
 			al.Add( GetStructureSettings());
 			al.Add( GetFeeSettings());
 
+			// The game this one replaces can no longer be resumed, so its timer and handles go.
+			if (game != null) game.Dispose();
 			game = new GameCtrl(al);
 			game.ChangeNumPlayersMsg+=new GameCtrl.ChangeNumPlayersEventHandler(ChangeNumPlayersMsg);
 			game.ClickReturnMsg+=new GameCtrl.ClickReturnEventHandler(ClickReturnMsg);
@@ -757,6 +759,7 @@ namespace PokerTimer
 		{
 			PokerTimer.ServiceForms.FrmAbout fia = new ServiceForms.FrmAbout();
 			fia.ShowDialog();
+			fia.Dispose();
 		}
 		/// <summary>
 		/// Works only once a game control exists. The button is enabled only while a game is

@@ -27,7 +27,7 @@ namespace PokerTimer.Lib
 		// Method to write all the arraym store in "al" to an xml file
 		public static void WriteListToXml(ArrayList al, string filename)
 		{
-			XmlTextWriter	writer;
+			XmlTextWriter	writer = null;
 
 			try
 			{
@@ -55,7 +55,8 @@ namespace PokerTimer.Lib
 			catch
 			{
 				// Any failure, including al holding fewer than three groups, ends in this message
-				// and not an exception.
+				// and not an exception; the file is closed first so it is not left open.
+				if (writer != null) writer.Close();
 				MessageBox.Show("Cannot access this file", "Poker Timer", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
@@ -137,6 +138,8 @@ namespace PokerTimer.Lib
 		public static ArrayList ReadSettings(XmlTextReader reader)
 		{
 			ArrayList SubMainAL = new ArrayList();
+			// A group with no settings is written as an empty element and has no end tag to stop at.
+			if (reader.IsEmptyElement) return SubMainAL;
 			// Stops at the first end tag, so each setting must be a self-closing element. A
 			// missing Value attribute gives a null Value.
 			while (reader.Read() && reader.NodeType != XmlNodeType.EndElement)	// Read, till end of current <>

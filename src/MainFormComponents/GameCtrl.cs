@@ -158,7 +158,8 @@ namespace PokerTimer.MainFormComponents
                 }
             }
             // NextLevel increments level before reading it, so stepping back one here makes the
-            // first lookup use the level number that was loaded; from zero this gives level 1.
+            // first lookup use the level number that was loaded; from zero this gives level 0, the
+            // first row MainForm saves.
             level = level - 1;
             elapsedDT = new DateTime();
             NextLevel();
@@ -347,7 +348,7 @@ namespace PokerTimer.MainFormComponents
         private void NextLevel()
         {
             level = level + 1;
-            // Only levels 1 to 50 are read; past that the timer stops and the display keeps its
+            // Only levels 0 to 50 are read; past that the timer stops and the display keeps its
             // last values.
             if (level < 51)
             {

@@ -66,6 +66,7 @@ namespace PokerTimer.MainFormComponents {
         private void pbInfo_Click(object sender, EventArgs e) {
             FrmAbout NewForm = new FrmAbout();
             NewForm.ShowDialog();
+            NewForm.Dispose();
         }
 
         /// <summary>

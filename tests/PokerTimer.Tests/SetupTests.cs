@@ -69,6 +69,12 @@ namespace PokerTimer.Tests
                 Assert.Equal(new object[] { 2, 20, 40, 10, 0 }, new[] { main.grStructure[2, 0].Value, main.grStructure[2, 1].Value, main.grStructure[2, 2].Value, main.grStructure[2, 3].Value, main.grStructure[2, 4].Value });
                 Assert.Equal("12,50", main.tbEntryFee.Text);
                 Assert.Equal("£87.5", Text(Launch(form), "lblPotSum"));
+
+                // A group with no settings reads back empty, and the groups after it stay whole.
+                XMLLayer.WriteListToXml(new ArrayList { new ArrayList(), Call(form, "GetStructureSettings"), Call(form, "GetFeeSettings") }, file);
+                ArrayList groups = XMLLayer.ReadXMLToList(file);
+                Assert.Equal(3, groups.Count);
+                Assert.Equal(new[] { 0, 250, 3 }, new[] { ((XMLLayer.ArrayDetails)groups[0]).al.Count, ((XMLLayer.ArrayDetails)groups[1]).al.Count, ((XMLLayer.ArrayDetails)groups[2]).al.Count });
             }
             File.Delete(file);
         }
