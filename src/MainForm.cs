@@ -124,8 +124,8 @@ namespace PokerTimer
 			tsbSaveGame.Enabled = true;
 			tsbReturn.Enabled = false;
 
-			main.lblLunch.Text = "NEW GAME";
-			main.lblLunch.Width = main.Width/2;
+			main.lblLaunch.Text = "NEW GAME";
+			main.lblLaunch.Width = main.Width/2;
 
 			main.lnlResumeGame.Text = "RESUME";
 			main.lnlResumeGame.Width = main.Width / 2;
@@ -139,7 +139,7 @@ namespace PokerTimer
 		/// actions stay off while it runs, so a save can never read settings from a screen that is
 		/// not shown.
 		/// </summary>
-		private void ClickLunchMsg(object sender)
+		private void ClickLaunchMsg(object sender)
 		{
 			FrameClear();
 
@@ -181,7 +181,7 @@ namespace PokerTimer
 			al.Add( GetStructureSettings());
 			al.Add( GetFeeSettings());
 
-			// game is set only in ClickLunchMsg, so resuming needs an earlier launch.
+			// game is set only in ClickLaunchMsg, so resuming needs an earlier launch.
 			game.LoadGame(al);
 			game.ChangeNumPlayersMsg+=new GameCtrl.ChangeNumPlayersEventHandler(ChangeNumPlayersMsg);
 			game.ClickReturnMsg+=new GameCtrl.ClickReturnEventHandler(ClickReturnMsg);
@@ -242,7 +242,7 @@ namespace PokerTimer
 			AppDomain.CurrentDomain.SetData("Rebuy", 0);
 
 			main.ClickNextMsg+=new MainCtrl.ClickNextEventHandler(ClickNextMsg);
-			main.ClickLunchMsg+=new MainCtrl.ClickLunchEventHandler(ClickLunchMsg);
+			main.ClickLaunchMsg+=new MainCtrl.ClickLaunchEventHandler(ClickLaunchMsg);
 			main.ClickResumeMsg+=new MainCtrl.ClickResumeEventHandler(ClickResumeMsg);
 			main.ClickSoundsMsg+=new MainCtrl.ClickSoundsEventHandler(ClickSoundsMsg);
 			Frame=main;
@@ -634,7 +634,7 @@ namespace PokerTimer
 		//game
 		private void showToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			ClickLunchMsg(sender);
+			ClickLaunchMsg(sender);
 		}
 
 		private void resetToolStripMenuItem_Click(object sender, EventArgs e)

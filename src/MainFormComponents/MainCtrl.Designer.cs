@@ -46,7 +46,7 @@ namespace PokerTimer.MainFormComponents
             this.lnlHelp = new System.Windows.Forms.LinkLabel();
             this.grStructure = new SourceGrid2.Grid();
             this.pnlBottom = new System.Windows.Forms.Panel();
-            this.lblLunch = new System.Windows.Forms.Label();
+            this.lblLaunch = new System.Windows.Forms.Label();
             this.lnlResumeGame = new System.Windows.Forms.LinkLabel();
             this.cdColor = new System.Windows.Forms.ColorDialog();
             this.pnlTop.SuspendLayout();
@@ -242,7 +242,7 @@ namespace PokerTimer.MainFormComponents
             // 
             // pnlBottom
             // 
-            this.pnlBottom.Controls.Add(this.lblLunch);
+            this.pnlBottom.Controls.Add(this.lblLaunch);
             this.pnlBottom.Controls.Add(this.lnlResumeGame);
             this.pnlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlBottom.Location = new System.Drawing.Point(0, 622);
@@ -250,18 +250,18 @@ namespace PokerTimer.MainFormComponents
             this.pnlBottom.Size = new System.Drawing.Size(937, 60);
             this.pnlBottom.TabIndex = 2;
             // 
-            // lblLunch
+            // lblLaunch
             // 
-            this.lblLunch.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblLunch.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lblLunch.Font = new System.Drawing.Font("Verdana", 20F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblLunch.Location = new System.Drawing.Point(0, 0);
-            this.lblLunch.Name = "lblLunch";
-            this.lblLunch.Size = new System.Drawing.Size(937, 60);
-            this.lblLunch.TabIndex = 0;
-            this.lblLunch.Text = "NEW GAME";
-            this.lblLunch.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblLunch.Click += new System.EventHandler(this.lblLunch_Click);
+            this.lblLaunch.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblLaunch.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblLaunch.Font = new System.Drawing.Font("Verdana", 20F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLaunch.Location = new System.Drawing.Point(0, 0);
+            this.lblLaunch.Name = "lblLaunch";
+            this.lblLaunch.Size = new System.Drawing.Size(937, 60);
+            this.lblLaunch.TabIndex = 0;
+            this.lblLaunch.Text = "NEW GAME";
+            this.lblLaunch.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblLaunch.Click += new System.EventHandler(this.lblLaunch_Click);
             // 
             // lnlResumeGame
             // 
@@ -310,7 +310,7 @@ namespace PokerTimer.MainFormComponents
         private System.Windows.Forms.LinkLabel lnlHelp;
         public SourceGrid2.Grid grStructure;
         private System.Windows.Forms.Panel pnlBottom;
-        public System.Windows.Forms.Label lblLunch;
+        public System.Windows.Forms.Label lblLaunch;
         public System.Windows.Forms.LinkLabel lnlResumeGame;
         private System.Windows.Forms.ColorDialog cdColor;
     }

@@ -46,22 +46,22 @@ namespace PokerTimer.MainFormComponents
                 clickNextMsg(this);
         }
 
-        public delegate void ClickLunchEventHandler(object sender);
-        private ClickLunchEventHandler clickLunchMsg;
+        public delegate void ClickLaunchEventHandler(object sender);
+        private ClickLaunchEventHandler clickLaunchMsg;
 
-        public event ClickLunchEventHandler ClickLunchMsg
+        public event ClickLaunchEventHandler ClickLaunchMsg
         {
-            add { clickLunchMsg += value; }
-            remove { clickLunchMsg -= value; }
+            add { clickLaunchMsg += value; }
+            remove { clickLaunchMsg -= value; }
         }
-        public void SimulateClickLunch()
+        public void SimulateClickLaunch()
         {
-            OnClickLunch();
+            OnClickLaunch();
         }
-        protected virtual void OnClickLunch()
+        protected virtual void OnClickLaunch()
         {
-            if (clickLunchMsg != null)
-                clickLunchMsg(this);
+            if (clickLaunchMsg != null)
+                clickLaunchMsg(this);
         }
 
         public delegate void ClickResumeEventHandler(object sender);
@@ -105,9 +105,9 @@ namespace PokerTimer.MainFormComponents
             SimulateClickNext();
         }
 
-        private void lblLunch_Click(object sender, EventArgs e)
+        private void lblLaunch_Click(object sender, EventArgs e)
         {
-            SimulateClickLunch();
+            SimulateClickLaunch();
         }
 
         /// <summary>

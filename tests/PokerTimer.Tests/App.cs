@@ -105,7 +105,7 @@ namespace PokerTimer.Tests
 
         public static GameCtrl Launch(MainForm form)
         {
-            Click(Main(form).lblLunch);
+            Click(Main(form).lblLaunch);
             return Game(form);
         }
 

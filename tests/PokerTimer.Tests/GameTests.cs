@@ -172,7 +172,7 @@ namespace PokerTimer.Tests
                 Assert.Same(main, Shown(form));
                 Assert.False(game.Status);
                 Assert.False(game.tmGame.Enabled);
-                Assert.Equal(new[] { "NEW GAME", "RESUME" }, new[] { main.lblLunch.Text, main.lnlResumeGame.Text });
+                Assert.Equal(new[] { "NEW GAME", "RESUME" }, new[] { main.lblLaunch.Text, main.lnlResumeGame.Text });
                 Assert.False(Get<ToolStripButton>(form, "tsbReturn").Enabled);
 
                 main.tbEntryFee.Text = "30";
