@@ -481,7 +481,7 @@ namespace PokerTimer.MainFormComponents
             lblStatusGame.Text = "Start";
             tmGame.Enabled = false;         
             lblStatus.Text = "GAME PAUSED";
-            pausespacaBarToolStripMenuItem.Text = "Start";
+            pauseSpaceBarToolStripMenuItem.Text = "Start";
         }
         public void Start()
         {
@@ -489,7 +489,7 @@ namespace PokerTimer.MainFormComponents
             lblStatusGame.Text = "Pause";
             tmGame.Enabled = true;
             lblStatus.Text = "";
-            pausespacaBarToolStripMenuItem.Text = "Pause";
+            pauseSpaceBarToolStripMenuItem.Text = "Pause";
         }
 
         private void pbStatus_Click(object sender, EventArgs e)
@@ -603,7 +603,7 @@ namespace PokerTimer.MainFormComponents
         private System.Windows.Forms.Label lblElapse;
         private System.Windows.Forms.ContextMenuStrip cmsMain;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem pausespacaBarToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem pauseSpaceBarToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem playersToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem playerOutToolStripMenuItem;
@@ -660,7 +660,7 @@ namespace PokerTimer.MainFormComponents
             this.cmsMain = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.returnToSettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
-            this.pausespacaBarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pauseSpaceBarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
             this.playersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.playerOutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -974,7 +974,7 @@ namespace PokerTimer.MainFormComponents
             this.cmsMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.returnToSettingsToolStripMenuItem,
             this.toolStripMenuItem1,
-            this.pausespacaBarToolStripMenuItem,
+            this.pauseSpaceBarToolStripMenuItem,
             this.toolStripMenuItem2,
             this.playersToolStripMenuItem,
             this.moneyToolStripMenuItem});
@@ -993,12 +993,12 @@ namespace PokerTimer.MainFormComponents
             this.toolStripMenuItem1.Name = "toolStripMenuItem1";
             this.toolStripMenuItem1.Size = new System.Drawing.Size(170, 6);
             // 
-            // pausespacaBarToolStripMenuItem
+            // pauseSpaceBarToolStripMenuItem
             // 
-            this.pausespacaBarToolStripMenuItem.Name = "pausespacaBarToolStripMenuItem";
-            this.pausespacaBarToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
-            this.pausespacaBarToolStripMenuItem.Text = "Start";
-            this.pausespacaBarToolStripMenuItem.Click += new System.EventHandler(this.pbStatus_Click);
+            this.pauseSpaceBarToolStripMenuItem.Name = "pauseSpaceBarToolStripMenuItem";
+            this.pauseSpaceBarToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
+            this.pauseSpaceBarToolStripMenuItem.Text = "Start";
+            this.pauseSpaceBarToolStripMenuItem.Click += new System.EventHandler(this.pbStatus_Click);
             // 
             // toolStripMenuItem2
             // 

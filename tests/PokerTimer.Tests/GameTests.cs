@@ -60,7 +60,7 @@ namespace PokerTimer.Tests
                 Click(startPause);
                 Assert.False(game.tmGame.Enabled);
                 Assert.Equal("GAME PAUSED", Text(game, "lblStatus"));
-                Pick(game, "pausespacaBarToolStripMenuItem");
+                Pick(game, "pauseSpaceBarToolStripMenuItem");
                 Assert.True(game.tmGame.Enabled);
 
                 // A level with no break goes straight on to the next.
