@@ -348,7 +348,7 @@ namespace PokerTimer.MainFormComponents
         }
 
         public delegate void GetCountEventHandler(object sender, CountEventArgs args);
-        private GetCountEventHandler g;
+        private GetCountEventHandler getCountMsg;
 
         public class CountEventArgs : EventArgs
         {
@@ -367,12 +367,12 @@ namespace PokerTimer.MainFormComponents
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                g += value;
+                getCountMsg += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                g -= value;
+                getCountMsg -= value;
             }
         }
 
@@ -389,9 +389,9 @@ namespace PokerTimer.MainFormComponents
         protected virtual void OnGetCount(CountEventArgs e)
         {
             // With no subscribers the delegate is null, and invoking it would throw.
-            if ((g != null))
+            if (getCountMsg != null)
             {
-                g(this, e);
+                getCountMsg(this, e);
             }
         }
 

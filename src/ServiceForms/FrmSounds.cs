@@ -16,7 +16,7 @@ namespace PokerTimer.ServiceForms
         public delegate void ClickOkEventHandler(object sender, ArrayList a);
         public ArrayList al;
 
-        private ClickOkEventHandler h;
+        private ClickOkEventHandler clickOkMsg;
         public event ClickOkEventHandler ClickOkMsg
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -25,12 +25,12 @@ namespace PokerTimer.ServiceForms
                 // Handlers go into a private field so OnClickOk can test it for null; the
                 // Synchronized attribute locks add and remove so concurrent subscribers are not
                 // lost.
-                h += value;
+                clickOkMsg += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                h -= value;
+                clickOkMsg -= value;
             }
         }
         /// <summary>
@@ -44,8 +44,8 @@ namespace PokerTimer.ServiceForms
         }
         protected virtual void OnClickOk(ArrayList a)
         {
-            if (h != null)
-                h(this,a);
+            if (clickOkMsg != null)
+                clickOkMsg(this,a);
         }
 
         private System.Windows.Forms.Label lblChangeBlind;
