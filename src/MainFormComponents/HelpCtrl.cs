@@ -74,10 +74,10 @@ namespace PokerTimer.MainFormComponents {
         /// which UseShellExecute defaults to true under .NET Framework.
         /// </summary>
         private void pbEarth_Click(object sender, EventArgs e) {
-            Process something = new Process();
-            something.StartInfo.FileName = @"http://www.vendor.example";
-            something.StartInfo.CreateNoWindow = true;
-            something.Start();
+            Process process = new Process();
+            process.StartInfo.FileName = @"http://www.vendor.example";
+            process.StartInfo.CreateNoWindow = true;
+            process.Start();
         }
 
         /// <summary>
@@ -85,52 +85,52 @@ namespace PokerTimer.MainFormComponents {
         /// label when adding or reordering rooms.
         /// </summary>
         private void lblParty_Click(object sender, EventArgs e) {
-            Process something = new Process();
-            something.StartInfo.FileName = @"http://www.vendor.example/redirect/index1.php";
-            something.StartInfo.CreateNoWindow = true;
-            something.Start();
+            Process process = new Process();
+            process.StartInfo.FileName = @"http://www.vendor.example/redirect/index1.php";
+            process.StartInfo.CreateNoWindow = true;
+            process.Start();
         }
         private void lblEverest_Click(object sender, EventArgs e) {
-            Process something = new Process();
-            something.StartInfo.FileName = @"http://www.vendor.example/redirect/index2.php";
-            something.StartInfo.CreateNoWindow = true;
-            something.Start();
+            Process process = new Process();
+            process.StartInfo.FileName = @"http://www.vendor.example/redirect/index2.php";
+            process.StartInfo.CreateNoWindow = true;
+            process.Start();
         }
         private void lblTitan_Click(object sender, EventArgs e) {
-            Process something = new Process();
-            something.StartInfo.FileName = @"http://www.vendor.example/redirect/index3.php";
-            something.StartInfo.CreateNoWindow = true;
-            something.Start();
+            Process process = new Process();
+            process.StartInfo.FileName = @"http://www.vendor.example/redirect/index3.php";
+            process.StartInfo.CreateNoWindow = true;
+            process.Start();
         }
         private void lblPacific_Click(object sender, EventArgs e) {
-            Process something = new Process();
-            something.StartInfo.FileName = @"http://www.vendor.example/redirect/index4.php";
-            something.StartInfo.CreateNoWindow = true;
-            something.Start();
+            Process process = new Process();
+            process.StartInfo.FileName = @"http://www.vendor.example/redirect/index4.php";
+            process.StartInfo.CreateNoWindow = true;
+            process.Start();
         }
         private void lblStars_Click(object sender, EventArgs e) {
-            Process something = new Process();
-            something.StartInfo.FileName = @"http://www.vendor.example/redirect/index5.php";
-            something.StartInfo.CreateNoWindow = true;
-            something.Start();
+            Process process = new Process();
+            process.StartInfo.FileName = @"http://www.vendor.example/redirect/index5.php";
+            process.StartInfo.CreateNoWindow = true;
+            process.Start();
         }
         private void lblUtimate_Click(object sender, EventArgs e) {
-            Process something = new Process();
-            something.StartInfo.FileName = @"http://www.vendor.example/redirect/index6.php";
-            something.StartInfo.CreateNoWindow = true;
-            something.Start();
+            Process process = new Process();
+            process.StartInfo.FileName = @"http://www.vendor.example/redirect/index6.php";
+            process.StartInfo.CreateNoWindow = true;
+            process.Start();
         }
         private void lblAbsolute_Click(object sender, EventArgs e) {
-            Process something = new Process();
-            something.StartInfo.FileName = @"http://www.vendor.example/redirect/index7.php";
-            something.StartInfo.CreateNoWindow = true;
-            something.Start();
+            Process process = new Process();
+            process.StartInfo.FileName = @"http://www.vendor.example/redirect/index7.php";
+            process.StartInfo.CreateNoWindow = true;
+            process.Start();
         }
         private void lblPokerR_Click(object sender, EventArgs e) {
-            Process something = new Process();
-            something.StartInfo.FileName = @"http://www.vendor.example/redirect/index8.php";
-            something.StartInfo.CreateNoWindow = true;
-            something.Start();
+            Process process = new Process();
+            process.StartInfo.FileName = @"http://www.vendor.example/redirect/index8.php";
+            process.StartInfo.CreateNoWindow = true;
+            process.Start();
         }
 
         /// <summary>

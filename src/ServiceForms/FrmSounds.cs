@@ -60,7 +60,7 @@ namespace PokerTimer.ServiceForms
         public System.Windows.Forms.TextBox tbBreakStart;
         private System.Windows.Forms.Button btnBreakFinished;
         public System.Windows.Forms.TextBox tbBreakFinished;
-        private System.Windows.Forms.OpenFileDialog ofdPTF;
+        private System.Windows.Forms.OpenFileDialog ofdWav;
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Button btnOk;
         private System.ComponentModel.IContainer components = null;
@@ -84,45 +84,45 @@ namespace PokerTimer.ServiceForms
         {
             // Resetting to the working directory on every open means the dialog never remembers
             // the folder of the last pick.
-            this.ofdPTF.InitialDirectory = System.Environment.CurrentDirectory;
-            if (this.ofdPTF.ShowDialog() == DialogResult.OK)
+            this.ofdWav.InitialDirectory = System.Environment.CurrentDirectory;
+            if (this.ofdWav.ShowDialog() == DialogResult.OK)
             {
                 // Play is asynchronous and returns at once, so the preview keeps playing while the
                 // path is stored; a file that is not a valid wave throws here and the text box
                 // keeps its old path.
-                SoundPlayer sp = new SoundPlayer(this.ofdPTF.FileName);
+                SoundPlayer sp = new SoundPlayer(this.ofdWav.FileName);
                 sp.Play();
-                this.tbChangeBlind.Text = this.ofdPTF.FileName;
+                this.tbChangeBlind.Text = this.ofdWav.FileName;
             }
         }
         private void btn5minutes_Click(object sender, System.EventArgs e)
         {
-            this.ofdPTF.InitialDirectory = System.Environment.CurrentDirectory;
-            if (this.ofdPTF.ShowDialog() == DialogResult.OK)
+            this.ofdWav.InitialDirectory = System.Environment.CurrentDirectory;
+            if (this.ofdWav.ShowDialog() == DialogResult.OK)
             {
-                SoundPlayer sp = new SoundPlayer(this.ofdPTF.FileName);
+                SoundPlayer sp = new SoundPlayer(this.ofdWav.FileName);
                 sp.Play();
-                this.tb5minutes.Text = this.ofdPTF.FileName;
+                this.tb5minutes.Text = this.ofdWav.FileName;
             }
         }
         private void btnBreakStart_Click(object sender, System.EventArgs e)
         {
-            this.ofdPTF.InitialDirectory = System.Environment.CurrentDirectory;
-            if (this.ofdPTF.ShowDialog() == DialogResult.OK)
+            this.ofdWav.InitialDirectory = System.Environment.CurrentDirectory;
+            if (this.ofdWav.ShowDialog() == DialogResult.OK)
             {
-                SoundPlayer sp = new SoundPlayer(this.ofdPTF.FileName);
+                SoundPlayer sp = new SoundPlayer(this.ofdWav.FileName);
                 sp.Play();
-                this.tbBreakStart.Text = this.ofdPTF.FileName;
+                this.tbBreakStart.Text = this.ofdWav.FileName;
             }
         }
         private void btnBreakFinished_Click(object sender, System.EventArgs e)
         {
-            this.ofdPTF.InitialDirectory = System.Environment.CurrentDirectory;
-            if (this.ofdPTF.ShowDialog() == DialogResult.OK)
+            this.ofdWav.InitialDirectory = System.Environment.CurrentDirectory;
+            if (this.ofdWav.ShowDialog() == DialogResult.OK)
             {
-                SoundPlayer sp = new SoundPlayer(this.ofdPTF.FileName);
+                SoundPlayer sp = new SoundPlayer(this.ofdWav.FileName);
                 sp.Play();
-                this.tbBreakFinished.Text = this.ofdPTF.FileName;
+                this.tbBreakFinished.Text = this.ofdWav.FileName;
             }
         }
         #endregion btnBrowse
@@ -176,7 +176,7 @@ namespace PokerTimer.ServiceForms
             this.tbBreakStart = new System.Windows.Forms.TextBox();
             this.btnBreakFinished = new System.Windows.Forms.Button();
             this.tbBreakFinished = new System.Windows.Forms.TextBox();
-            this.ofdPTF = new System.Windows.Forms.OpenFileDialog();
+            this.ofdWav = new System.Windows.Forms.OpenFileDialog();
             this.btnCancel = new System.Windows.Forms.Button();
             this.btnOk = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -309,9 +309,9 @@ namespace PokerTimer.ServiceForms
             this.tbBreakFinished.Size = new System.Drawing.Size(150, 20);
             this.tbBreakFinished.TabIndex = 35;
             // 
-            // ofdPTF
+            // ofdWav
             // 
-            this.ofdPTF.Filter = "Wav Files (*.wav)|*.wav";
+            this.ofdWav.Filter = "Wav Files (*.wav)|*.wav";
             // 
             // btnCancel
             // 
