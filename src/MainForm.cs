@@ -71,9 +71,7 @@ namespace PokerTimer
 
 			// The form opens in the same state as New Game, so main and Frame are set up before
 			// any menu action can run.
-			object o = new object();
-			EventArgs e = new EventArgs();
-			tsbNewGame_Click(o, e);
+			tsbNewGame_Click(this, EventArgs.Empty);
 		}
 
 		#region routed events from the user controls

@@ -313,7 +313,7 @@ namespace PokerTimer.MainFormComponents
 
         #endregion
 
-        //' designer variable
+        // designer variables
         private Panel genset_pnl;
         private Label lblTitle;
         public TextBox tbSubtitle;

@@ -47,10 +47,10 @@ namespace PokerTimer.MainFormComponents
             float percent = 0;
             for (int i = 1; i < 136; i++)
             {
-                grPercents[i, 0] = new SourceGrid2.Cells.Real.Cell((object)(i.ToString()));
+                grPercents[i, 0] = new SourceGrid2.Cells.Real.Cell(i.ToString());
                 grPercents[i, 0].VisualModel = column_model;
                 // The value is boxed as float to match the data model; every place starts at 0.
-                grPercents[i, 1] = new SourceGrid2.Cells.Real.Cell((object)percent);
+                grPercents[i, 1] = new SourceGrid2.Cells.Real.Cell(percent);
                 grPercents[i, 1].DataModel = realModel;
             }
         }
